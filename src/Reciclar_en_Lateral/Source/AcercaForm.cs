@@ -141,7 +141,7 @@ namespace Reciclar_en_Lateral
 			// 
 			this.Version.Location = new System.Drawing.Point(60, 34);
 			this.Version.Name = "Version";
-			this.Version.Size = new System.Drawing.Size(48, 14);
+			this.Version.Size = new System.Drawing.Size(48, 15);
 			this.Version.TabIndex = 1;
 			this.Version.Text = "1.0.0.0";
 			// 
@@ -150,7 +150,7 @@ namespace Reciclar_en_Lateral
 			this.Nombre.Font = new System.Drawing.Font("Genesis Handwriting", 10F);
 			this.Nombre.Location = new System.Drawing.Point(16, 17);
 			this.Nombre.Name = "Nombre";
-			this.Nombre.Size = new System.Drawing.Size(135, 16);
+			this.Nombre.Size = new System.Drawing.Size(135, 17);
 			this.Nombre.TabIndex = 0;
 			this.Nombre.Text = "Reciclar en Lateral";
 			// 

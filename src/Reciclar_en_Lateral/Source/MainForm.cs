@@ -202,7 +202,7 @@ namespace Reciclar_en_Lateral
 			this.Nota.BackColor = System.Drawing.Color.Transparent;
 			this.Nota.Location = new System.Drawing.Point(41, 136);
 			this.Nota.Name = "Nota";
-			this.Nota.Size = new System.Drawing.Size(173, 15);
+			this.Nota.Size = new System.Drawing.Size(175, 15);
 			this.Nota.TabIndex = 3;
 			this.Nota.Text = "Reinicia si no ves cambios.";
 			// 
