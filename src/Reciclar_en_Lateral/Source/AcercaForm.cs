@@ -23,8 +23,7 @@ namespace Reciclar_en_Lateral
 		}
 		void InstruccionesMouseEnter(object sender, EventArgs e)
 		{
-			FontStyle Subrayado = FontStyle.Underline;
-			Instrucciones.Font = new Font(Instrucciones.Font, Subrayado);
+			Instrucciones.Font = new Font(Instrucciones.Font, FontStyle.Underline);
 		}
 		void InstruccionesClick(object sender, EventArgs e)
 		{
@@ -35,13 +34,11 @@ namespace Reciclar_en_Lateral
 		}
 		void InstruccionesMouseLeave(object sender, EventArgs e)
 		{
-			FontStyle Normal = FontStyle.Regular;
-			Instrucciones.Font = new Font(Instrucciones.Font, Normal);
+			Instrucciones.Font = new Font(Instrucciones.Font, FontStyle.Regular);
 		}
 		void LicenciaMouseEnter(object sender, EventArgs e)
 		{
-			FontStyle Subrayado = FontStyle.Underline;
-			Licencia.Font = new Font(Licencia.Font, Subrayado);
+			Licencia.Font = new Font(Licencia.Font, FontStyle.Underline);
 		}
 		void LicenciaClick(object sender, EventArgs e)
 		{
@@ -52,8 +49,7 @@ namespace Reciclar_en_Lateral
 		}
 		void LicenciaMouseLeave(object sender, EventArgs e)
 		{
-			FontStyle Normal = FontStyle.Regular;
-			Licencia.Font = new Font(Licencia.Font, Normal);
+			Licencia.Font = new Font(Licencia.Font, FontStyle.Regular);
 		}
 		
 		void AcercaFormLoad(object sender, EventArgs e)

@@ -82,8 +82,7 @@ namespace Reciclar_en_Lateral
 		
 		void AcercaMouseEnter(object sender, EventArgs e)
 		{
-			FontStyle Subrayado = FontStyle.Underline;
-			Acerca.Font = new Font(Acerca.Font, Subrayado);
+			Acerca.Font = new Font(Acerca.Font, FontStyle.Underline);
 		}
 		void AcercaClick(object sender, EventArgs e)
 		{
@@ -92,14 +91,12 @@ namespace Reciclar_en_Lateral
 		}
 		void AcercaMouseLeave(object sender, EventArgs e)
 		{
-			FontStyle Normal = FontStyle.Regular;
-			Acerca.Font = new Font(Acerca.Font, Normal);
+			Acerca.Font = new Font(Acerca.Font, FontStyle.Regular);
 		}
 		
 		void BitsMouseEnter(object sender, EventArgs e)
 		{
-			FontStyle Subrayado = FontStyle.Underline;
-			Bits.Font = new Font(Bits.Font, Subrayado);
+			Bits.Font = new Font(Bits.Font, FontStyle.Underline);
 		}
 		void BitsClick(object sender, EventArgs e)
 		{
@@ -120,8 +117,7 @@ namespace Reciclar_en_Lateral
 		}
 		void BitsMouseLeave(object sender, EventArgs e)
 		{
-			FontStyle Normal = FontStyle.Regular;
-			Bits.Font = new Font(Bits.Font, Normal);
+			Bits.Font = new Font(Bits.Font, FontStyle.Regular);
 		}
 		protected override void Dispose(bool disposing)
 		{
